@@ -129,13 +129,11 @@ namespace SAP.Connector {
                     table = NewTable(parameters[i]);
                 }
                 request[i] = Layout(parameter.AbapName, table.GetElementType());
+                System.Collections.Generic.Dictionary<string, System.Reflection.PropertyInfo> properties = Properties(table.GetElementType());
                 foreach (object row in table) {
                     System.Collections.Generic.Dictionary<string, object> values = new System.Collections.Generic.Dictionary<string, object>();
-                    foreach (System.Reflection.PropertyInfo property in row.GetType().GetProperties()) {
-                        RfcFieldAttribute field = Field(property);
-                        if (field != null) {
-                            values[field.AbapName] = property.GetValue(row, null);
-                        }
+                    foreach (System.Collections.Generic.KeyValuePair<string, System.Reflection.PropertyInfo> property in properties) {
+                        values[property.Key] = property.Value.GetValue(row, null);
                     }
                     request[i].Rows.Add(values);
                 }
@@ -144,12 +142,13 @@ namespace SAP.Connector {
             object[] results = new object[parameters.Length];
             for (int i = 0; i < parameters.Length; i++) {
                 SAPTable table = NewTable(parameters[i]);
+                System.Collections.Generic.Dictionary<string, System.Reflection.PropertyInfo> properties = Properties(table.GetElementType());
                 foreach (System.Collections.Generic.Dictionary<string, object> values in reply[request[i].Name].Rows) {
                     object row = table.CreateNewRow();
-                    foreach (System.Reflection.PropertyInfo property in row.GetType().GetProperties()) {
-                        RfcFieldAttribute field = Field(property);
-                        if (field != null && values.ContainsKey(field.AbapName)) {
-                            property.SetValue(row, values[field.AbapName], null);
+                    foreach (System.Collections.Generic.KeyValuePair<string, object> value in values) {
+                        System.Reflection.PropertyInfo property;
+                        if (properties.TryGetValue(value.Key, out property)) {
+                            property.SetValue(row, value.Value, null);
                         }
                     }
                     ((System.Collections.IList)(table)).Add(row);
@@ -195,6 +194,20 @@ namespace SAP.Connector {
         
         private static RfcFieldAttribute Field(System.Reflection.PropertyInfo property) {
             return ((RfcFieldAttribute)(System.Attribute.GetCustomAttribute(property, typeof(RfcFieldAttribute))));
+        }
+        
+        /// <summary>
+        /// The row class's RfcField properties by their AbapName.
+        /// </summary>
+        private static System.Collections.Generic.Dictionary<string, System.Reflection.PropertyInfo> Properties(System.Type rowType) {
+            System.Collections.Generic.Dictionary<string, System.Reflection.PropertyInfo> properties = new System.Collections.Generic.Dictionary<string, System.Reflection.PropertyInfo>();
+            foreach (System.Reflection.PropertyInfo property in rowType.GetProperties()) {
+                RfcFieldAttribute field = Field(property);
+                if (field != null) {
+                    properties[field.AbapName] = property;
+                }
+            }
+            return properties;
         }
         
         private static RfcWireTable Layout(string name, System.Type rowType) {
