@@ -120,15 +120,15 @@ namespace SAP.Connector {
             System.Reflection.ParameterInfo[] parameters = method.GetParameters();
             RfcWireTable[] request = new RfcWireTable[parameters.Length];
             for (int i = 0; i < parameters.Length; i++) {
-                RfcParameterAttribute parameter = ((RfcParameterAttribute)(System.Attribute.GetCustomAttribute(parameters[i], typeof(RfcParameterAttribute))));
+                RfcParameterAttribute rfcParameter = ((RfcParameterAttribute)(System.Attribute.GetCustomAttribute(parameters[i], typeof(RfcParameterAttribute))));
                 SAPTable table = ((SAPTable)(args[i]));
                 if (table == null) {
-                    if (!parameter.Optional) {
-                        throw new System.ArgumentNullException(parameter.AbapName, "The table " + parameter.AbapName + " is not optional.");
+                    if (!rfcParameter.Optional) {
+                        throw new System.ArgumentNullException(rfcParameter.AbapName, "The table " + rfcParameter.AbapName + " is not optional.");
                     }
                     table = NewTable(parameters[i]);
                 }
-                request[i] = Layout(parameter.AbapName, table.GetElementType());
+                request[i] = Layout(rfcParameter.AbapName, table.GetElementType());
                 System.Collections.Generic.Dictionary<string, System.Reflection.PropertyInfo> properties = Properties(table.GetElementType());
                 foreach (object row in table) {
                     System.Collections.Generic.Dictionary<string, object> values = new System.Collections.Generic.Dictionary<string, object>();
