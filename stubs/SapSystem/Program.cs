@@ -111,7 +111,7 @@ namespace SapSystem {
             return included || !anyIncluded;
         }
         
-        private static bool Matches(string range, string option, string low, string high, string value) {
+        private static bool Matches(string rangeName, string option, string low, string high, string value) {
             switch (option) {
                 case "EQ":
                     return value == low;
@@ -120,7 +120,7 @@ namespace SapSystem {
                 case "CP":
                     return System.Text.RegularExpressions.Regex.IsMatch(value, "^" + System.Text.RegularExpressions.Regex.Escape(low).Replace("\\*", ".*") + "$");
                 default:
-                    throw new System.InvalidOperationException("The option '" + option + "' in " + range + " is not supported.");
+                    throw new System.InvalidOperationException("The option '" + option + "' in " + rangeName + " is not supported.");
             }
         }
     }
