@@ -5,8 +5,8 @@ namespace BP_STOCK_ENQUIRY.Tests {
 
 
     /// <summary>
-    /// The jobs run through SAPProxy1 and the connector stand-in against the SAP system stand-in,
-    /// started here on SYSNR 07 with the stock.txt that ships beside it.
+    /// The enquiries run through SAPProxy1 and the connector stand-in against the SAP system
+    /// stand-in, started here on SYSNR 07 with the stock.txt that ships beside it.
     /// </summary>
     public class StockEnquiryTests {
         
